@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class autoUpdateDll : SceneBaseDll {
+	public UISlider			progressBar;
+	public UILabel			proLabel;
+	public UILabel			currentLoadingLabel;
+
+	public override void dllHandler ()
+	{
+		scriptNameArr = new string[]{"LoadUtil","AutoUpdate","UpdateApk",		"UpdateResourceToSD"};
+		base.dllHandler ();
+	}
+
+		
+}
