@@ -21,8 +21,7 @@ public class SceneBaseDll : MonoBehaviour {
 	 */
 	void  addDllScript (){
 		for (int i=0; i<scriptNameArr.Length; i++) {
-			string scriptName = scriptNameArr [i];
-			System.Type classType = SceneData.assembly.GetType (scriptName);
+			System.Type classType = SceneData.assembly.GetType (scriptNameArr [i]);
 
 			if(classType == null){
 				continue;
@@ -35,8 +34,7 @@ public class SceneBaseDll : MonoBehaviour {
 	 */
 	void  addScript (){
 		for (int i=0; i<scriptNameArr.Length; i++) {
-			string scriptName = scriptNameArr [i];
-			gameObject.AddComponent (scriptName);
+			gameObject.AddComponent (scriptNameArr [i]);
 		}
 	}
 }
